@@ -1,0 +1,3 @@
+namespace LANBERO.Application.Web.Common.ApiServices;
+
+public interface IPatchApiService;

@@ -1,0 +1,4 @@
+using LANBERO.Application.Web.Common.ApiServices;
+namespace Application.Web.Common.ApiServices;
+
+public class PatchApiService : IPatchApiService;

@@ -1,0 +1,3 @@
+namespace LANBERO.Application.Common.Interfaces;
+
+public interface IIntegration<T>;

@@ -1,0 +1,3 @@
+namespace LANBERO.Application.Common.Interfaces;
+
+public interface IIntegrationData<T1, T2>;

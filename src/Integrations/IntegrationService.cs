@@ -1,0 +1,4 @@
+using LANBERO.Application.Common.Interfaces;
+namespace Application.Web.Integrations;
+
+public class IntegrationService<T> : IIntegration<T>;
