@@ -1,3 +1,5 @@
 namespace LANBERO.Application.Common.Interfaces;
 
 public interface IIntegration<T>;
+
+public interface IIntegrationData<T1, T2>;

@@ -1,3 +1,0 @@
-namespace LANBERO.Application.Common.Interfaces;
-
-public interface IIntegrationData<T1, T2>;

@@ -1,4 +1,0 @@
-using LANBERO.Application.Common.Interfaces;
-namespace Application.Web.Integrations;
-
-public class IntegrationDataService<T1, T2> : IIntegrationData<T1, T2>;
