@@ -26,6 +26,6 @@ public class ApplicationWebLayerTests
         var mediator = provider.GetService<IMediator>();
         Assert.Equal("Ann", await mediator.Send(new Ping("Ann")));
         await Assert.ThrowsAsync<ValidationException>(() => mediator.Send(new Ping("")));
-        Assert.NotNull(provider.GetService<IIntegration<string>>());
+        Assert.Equal("IntegrationService`1", provider.GetService<IIntegration<string>>().GetType().Name);
     }
 }
