@@ -25,17 +25,13 @@ public static class DependencyInjection
                .AddBehavior(typeof(IPipelineBehavior<,>), typeof(ValidationBehaviour<,>), ServiceLifetime.Transient);
         });
 
-        services.AddTransient<IPatchApiService, PatchApiService>();
-        // Open generic mapping: any closed IIntegration<T> resolves to IntegrationService<T> with
-        // the same T.
-        services.AddTransient(typeof(IIntegration<>), typeof(IntegrationService<>));
-        services.AddTransient(typeof(IIntegrationData<,>), typeof(IntegrationDataService<,>));
-
         // Assembly scan, so a new validator class in this assembly needs no registration here.
         services.AddValidatorsFromAssembly(Assembly.GetExecutingAssembly());
 
         return services
             .AddTransient<IPatchApiService, PatchApiService>()
+            // Open generic mapping: any closed IIntegration<T> resolves to IntegrationService<T> with
+            // the same T.
             .AddTransient(typeof(IIntegration<>), typeof(IntegrationService<>))
             .AddTransient(typeof(IIntegrationData<,>), typeof(IntegrationDataService<,>));
 
